@@ -81,5 +81,9 @@ namespace VELTATIA.TRS.Viewer.Ectd.Region.US.V4_0.Entity
         {
             public string FormType { get; set; }
         }
+
+        public class ApplicationReference
+        {
+        }
     }
 }

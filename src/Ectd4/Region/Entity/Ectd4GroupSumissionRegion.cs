@@ -1,0 +1,6 @@
+namespace VELTATIA.TRS.Viewer.Ectd4.Region.Entity
+{
+    public abstract class Ectd4GroupSumissionRegion
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VELTATIA.TRS.Viewer.Ectd4.Region.Entity
+{
+    public enum GroupedSubmissionType
+    {
+    }
+}
